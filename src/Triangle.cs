@@ -18,6 +18,7 @@ namespace DrawablePlugIns
             Point[] vertices = { Top, BottomLeft, BottomRight };
             // DrawPolygon closes the outline from BottomRight back to Top.
             g.DrawPolygon(p, vertices);
+            p.Dispose();
         }
 
         #endregion
